@@ -3,7 +3,9 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Threading;
+using Android.Runtime;
 using Java.Interop;
 
 namespace Stubs
@@ -50,6 +52,48 @@ namespace Stubs
 			if (Lookup (handle) is JavaObject javaSide && javaSide.Methods.TryGetValue (encodedMember, out var method))
 				return method (arguments);
 			throw new MissingMethodException ($"java.lang.NoSuchMethodError: {encodedMember}");
+		}
+
+		// A call made from Java on the object that the handle names. Where the peer's class overrides the member
+		// registered with that name and signature, it goes, as Android's runtime does, through the connector named
+		// in the base definition's [Register] to the n_ handler that it returns; else the Java side answers it.
+		public static JniArgumentValue CallFromJava (IntPtr handle, string name, string signature, params JniArgumentValue[] arguments)
+		{
+			MethodInfo? overridden = null;
+			foreach (var method in GetPeer (handle)?.GetType ().GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) ?? []) {
+				var definition = method.GetBaseDefinition ();
+				if (method.DeclaringType != definition.DeclaringType && definition.GetCustomAttribute<RegisterAttribute> () is { } register
+						&& register.Name == name && register.Signature == signature)
+					overridden = definition;
+			}
+			if (overridden == null)
+				return Invoke (handle, name + "." + signature, arguments);
+			var connector = overridden.GetCustomAttribute<RegisterAttribute> ()!.Connector!;
+			var handler = (Delegate) overridden.DeclaringType!.GetMethod (connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!;
+			var parameters = handler.Method.GetParameters ();
+			// There is no JNIEnv* here: the handlers take it and don't read it.
+			var values = new object [parameters.Length];
+			values [0] = IntPtr.Zero;
+			values [1] = handle;
+			for (int i = 2; i < values.Length; i++)
+				values [i] = FromJni (arguments [i - 2], parameters [i].ParameterType);
+			return handler.DynamicInvoke (values) switch {
+				IntPtr reference => new JniArgumentValue (reference),
+				int value => new JniArgumentValue (value),
+				bool value => new JniArgumentValue (value),
+				_ => default,
+			};
+		}
+
+		static object FromJni (JniArgumentValue value, Type type)
+		{
+			if (type == typeof (int))
+				return value.I;
+			if (type == typeof (bool))
+				return value.Z;
+			if (type == typeof (float))
+				return value.F;
+			return value.L;
 		}
 
 		// The number of parameters in the JNI signature of "name.(parameters)result".
