@@ -22,6 +22,7 @@ namespace Stubs.CameraX
 		static readonly int[] lensFacings = { CameraSelector.LensFacingBack };
 
 		readonly Dictionary<string, JniArgumentValue> values = new ();
+		// Use-case bits: 1 image capture, 2 image analysis, 4 video capture; the first two at first.
 		int enabledUseCases = 1 | 2;
 		bool recording;
 		float zoomRatio, linearZoom;
