@@ -18,7 +18,7 @@ namespace Stubs
 		static readonly ConcurrentDictionary<string, IntPtr> classes = new ();
 
 		// Gives a Java-side object its handle; 0 stays the null reference.
-		public static IntPtr Add (object javaSide)
+		internal static IntPtr Add (object javaSide)
 		{
 			var handle = (IntPtr) Interlocked.Increment (ref lastHandle);
 			objects [handle] = javaSide;
@@ -26,7 +26,7 @@ namespace Stubs
 		}
 
 		// The Java-side object that a handle names, or null for the null reference.
-		public static object? Lookup (IntPtr handle)
+		internal static object? Lookup (IntPtr handle)
 		{
 			return handle == IntPtr.Zero ? null : objects [handle];
 		}
@@ -47,7 +47,7 @@ namespace Stubs
 		}
 
 		// The Java side of the handle answers "name.signature"; a member it lacks throws, as JNI's method lookup does.
-		public static JniArgumentValue Invoke (IntPtr handle, string encodedMember, JniArgumentValue[] arguments)
+		internal static JniArgumentValue Invoke (IntPtr handle, string encodedMember, JniArgumentValue[] arguments)
 		{
 			if (Lookup (handle) is JavaObject javaSide && javaSide.Methods.TryGetValue (encodedMember, out var method))
 				return method (arguments);
@@ -59,17 +59,15 @@ namespace Stubs
 		// in the base definition's [Register] to the n_ handler that it returns; else the Java side answers it.
 		public static JniArgumentValue CallFromJava (IntPtr handle, string name, string signature, params JniArgumentValue[] arguments)
 		{
-			MethodInfo? overridden = null;
+			Delegate? handler = null;
 			foreach (var method in GetPeer (handle)?.GetType ().GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) ?? []) {
 				var definition = method.GetBaseDefinition ();
 				if (method.DeclaringType != definition.DeclaringType && definition.GetCustomAttribute<RegisterAttribute> () is { } register
 						&& register.Name == name && register.Signature == signature)
-					overridden = definition;
+					handler = (Delegate) definition.DeclaringType!.GetMethod (register.Connector!, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!;
 			}
-			if (overridden == null)
+			if (handler == null)
 				return Invoke (handle, name + "." + signature, arguments);
-			var connector = overridden.GetCustomAttribute<RegisterAttribute> ()!.Connector!;
-			var handler = (Delegate) overridden.DeclaringType!.GetMethod (connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!;
 			var parameters = handler.Method.GetParameters ();
 			// There is no JNIEnv* here: the handlers take it and don't read it.
 			var values = new object [parameters.Length];
@@ -102,8 +100,6 @@ namespace Stubs
 			int count = 0;
 			var signature = encodedMember.Substring (encodedMember.IndexOf ('(') + 1);
 			for (int i = 0; signature [i] != ')'; i++) {
-				if (signature [i] == '[')
-					continue;
 				if (signature [i] == 'L')
 					i = signature.IndexOf (';', i);
 				count++;
