@@ -58,7 +58,7 @@ namespace Stubs.CameraX
 			Methods ["isVideoCaptureEnabled.()Z"] = _ => new JniArgumentValue ((enabledUseCases & 4) != 0);
 
 			Methods ["hasCamera.(Landroidx/camera/core/CameraSelector;)Z"] = a =>
-				new JniArgumentValue (Array.IndexOf (lensFacings, ((CameraSelector) JavaVM.Lookup (a [0].L)!).LensFacing) >= 0);
+				new JniArgumentValue (JavaVM.Lookup (a [0].L) is CameraSelector selector && Array.IndexOf (lensFacings, selector.LensFacing) >= 0);
 
 			// TorchState.ON is 1, OFF is 0.
 			Methods ["enableTorch.(Z)" + Future] = a => {

@@ -14,6 +14,7 @@ public class RuleTests
 		Assert.Null (controller.PreviewTargetSize);
 		controller.CameraSelector = null!;
 		Assert.Null (controller.CameraSelector);
+		Assert.False (controller.HasCamera (null));
 		controller.SetImageAnalysisAnalyzer (null, null);
 		JobTests.AssertCall (javaSide, 0, "setImageAnalysisAnalyzer", null, null);
 	}
