@@ -7,7 +7,7 @@ using Stubs;
 using Stubs.CameraX;
 using Xunit;
 
-// Job 14: a Java call reaches a managed subclass's override through the n_ handler that its connector names.
+// A Java call reaches a managed subclass's override through the n_ handler that its connector names.
 public class JavaCallTests
 {
 	class FrontOnlyController : CameraController

@@ -7,8 +7,9 @@ using Stubs.CameraX;
 using Xunit;
 using VideoOutputFileOptions = AndroidX.Camera.View.Video.OutputFileOptions;
 
-// One test a job: a caller holds a CameraController wrapped from a Java one and gets back what the Java side computed.
-public class JobTests
+// One test for each use of the controller: a caller holds a CameraController wrapped from a Java one and gets
+// back what the Java side computed.
+public class CameraControllerTests
 {
 	internal static CameraController Wrap (out JavaCameraController javaSide)
 	{
