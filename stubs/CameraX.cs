@@ -68,12 +68,12 @@ namespace Stubs.CameraX
 			Methods ["setZoomRatio.(F)" + Future] = a => Zoom (a [0].F, linearZoom);
 			Methods ["setLinearZoom.(F)" + Future] = a => Zoom (zoomRatio, a [0].F);
 
-			Keep ("takePicture.(Landroidx/camera/core/ImageCapture$OutputFileOptions;Ljava/util/concurrent/Executor;Landroidx/camera/core/ImageCapture$OnImageSavedCallback;)V");
-			Keep ("takePicture.(Ljava/util/concurrent/Executor;Landroidx/camera/core/ImageCapture$OnImageCapturedCallback;)V");
-			Keep ("setImageAnalysisAnalyzer.(Ljava/util/concurrent/Executor;Landroidx/camera/core/ImageAnalysis$Analyzer;)V");
-			Keep ("clearImageAnalysisAnalyzer.()V");
-			Keep ("startRecording.(Landroidx/camera/view/video/OutputFileOptions;Ljava/util/concurrent/Executor;Landroidx/camera/view/video/OnVideoSavedCallback;)V", () => recording = true);
-			Keep ("stopRecording.()V", () => recording = false);
+			RecordCalls ("takePicture.(Landroidx/camera/core/ImageCapture$OutputFileOptions;Ljava/util/concurrent/Executor;Landroidx/camera/core/ImageCapture$OnImageSavedCallback;)V");
+			RecordCalls ("takePicture.(Ljava/util/concurrent/Executor;Landroidx/camera/core/ImageCapture$OnImageCapturedCallback;)V");
+			RecordCalls ("setImageAnalysisAnalyzer.(Ljava/util/concurrent/Executor;Landroidx/camera/core/ImageAnalysis$Analyzer;)V");
+			RecordCalls ("clearImageAnalysisAnalyzer.()V");
+			RecordCalls ("startRecording.(Landroidx/camera/view/video/OutputFileOptions;Ljava/util/concurrent/Executor;Landroidx/camera/view/video/OnVideoSavedCallback;)V", () => recording = true);
+			RecordCalls ("stopRecording.()V", () => recording = false);
 			Methods ["isRecording.()Z"] = _ => new JniArgumentValue (recording);
 		}
 
@@ -93,7 +93,7 @@ namespace Stubs.CameraX
 			Methods [$"set{name}.({type})V"] = a => { values [name] = a [0]; return default; };
 		}
 
-		void Keep (string encodedMember, Action? then = null)
+		void RecordCalls (string encodedMember, Action? then = null)
 		{
 			Methods [encodedMember] = a => {
 				Calls.Add ((encodedMember.Substring (0, encodedMember.IndexOf ('.')), Array.ConvertAll (a, v => JavaVM.Lookup (v.L))));
